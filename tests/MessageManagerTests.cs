@@ -116,7 +116,7 @@ namespace torneTec.ModelDesk.PlotManagerMessages.Tests
 
             var lines = ShownLines();
             Assert.Equal(3, lines.Length);
-            Assert.StartsWith("PlotManager 74.0.", lines[0]);
+            Assert.Equal("PlotManager 74.0.129 Prompt TextSerious: Config1", lines[0]);
             Assert.Equal("  PlotManager 74.0.61 _2_Med OK: Layout1.lay", lines[1]);
             Assert.Equal("PlotManager 74.0.61 _2_Med OK: Layout2.lay", lines[2]);
         }
