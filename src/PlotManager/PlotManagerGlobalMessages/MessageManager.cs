@@ -292,7 +292,7 @@ namespace torneTec.ModelDesk.PlotManagerMessages
 				string path = LogFilePath;
 				try
 				{
-					logFileWriter = new StreamWriter(path);
+					logFileWriter = new StreamWriter(path, true);
 					logFileWriter.WriteLine("-------------- Starting new session --------------");
 				}
 				catch (Exception ex)
